@@ -4,14 +4,7 @@ using System.Xml;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 
-using Plf.Ramco.Domain;
-using Plf.Ramco.Dubai;
 using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.Web.Configuration;
-using Ramco.VW.RT.Web.SM;
-using Ramco.VW.RT.Core;
-using Ramco.VW.RT.Web.RL;
-using Ramco.VW.RT.Web.BrokerController;
 using System.Data.Common;
 
 using cpmodcp_;

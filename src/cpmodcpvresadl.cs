@@ -1,7 +1,6 @@
 using System;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.CommonControls;
 using Plf.Ramco.WebCallout.Interface;
 namespace cpmodcp_
 {
