@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Linq;
 using System.Web;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
