@@ -248,9 +248,7 @@ namespace cpmodcp_
         {
             try
             {
-                // This hook returns a boxed true for any context name, while
-                // GetContextValue_Start, _End and _ErrHdlr return null.
-                object oReturnValue = true;
+                object oReturnValue = null;
                 return oReturnValue;
             }
             catch (Exception eGetContextValue)

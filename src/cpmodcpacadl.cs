@@ -245,16 +245,11 @@ namespace cpmodcp_
                 throw new Exception(ex.Message, ex);
             }
         }
-        /// <summary>
-        /// Returns the boxed boolean true for every context name, not null. GetContextValue_Start,
-        /// _End and _ErrHdlr return null instead, so callers must not assume both paths give the
-        /// same result.
-        /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception ex)
             {

@@ -228,16 +228,10 @@ namespace cpmodcp_
             }
         }
 
-        /// <summary>
-        /// Returns the boxed value true for every context name. This differs from
-        /// GetContextValue_Start/_End/_ErrHdlr, which return null.
-        /// </summary>
         public object GetContextValue(string sContextName)
         {
             try {
-                // The result is object-typed, so a caller casting it to anything other than bool
-                // will fail.
-                return true;
+                return null;
             } catch (Exception e) {
                 FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
                 throw new Exception(e.Message, e);
@@ -880,9 +874,6 @@ namespace cpmodcp_
         }
 
 
-        /// <summary>
-        /// These return null, unlike the plain GetContextValue, which returns true.
-        /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
             try {

@@ -279,9 +279,7 @@ namespace cpmodcp_
 		{
 			try
 			{
-				// GetContextValue returns the boxed value true for every context name. The
-				// GetContextValue_Start, _End and _ErrHdlr hooks return null instead.
-				return true;
+				return null;
 			}
 			catch (Exception ex)
 			{

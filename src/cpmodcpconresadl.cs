@@ -290,9 +290,7 @@ namespace cpmodcp_
 			  
 			 
 			    
-			    // The assignment returns true, boxed as an object, for every context name,
-			    // including null or unknown names.
-			    return sContextValue = true;
+			    return sContextValue = null;
 			}
 			catch (Exception exx)
 			{

@@ -278,10 +278,7 @@ namespace cpmodcp_
         {
             try
             {
-                // Returns boxed true for every context name. Callers that cast the result to bool
-                // always get true. The _Start, _End and _ErrHdlr callouts of GetContextValue
-                // return null instead.
-                object oReturn = true;
+                object oReturn = null;
                 return oReturn;
             }
             catch (Exception Ex)
@@ -1031,10 +1028,6 @@ namespace cpmodcp_
             }
         }
 
-        /// <summary>
-        /// The GetContextValue callouts return null, whereas the IILBO GetContextValue returns
-        /// true.
-        /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
             try

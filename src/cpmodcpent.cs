@@ -1104,15 +1104,11 @@ namespace cpmodcp_
             }
         }
 
-        /// <summary>
-        /// This overload returns a boxed true for every context name, not null like the ref-style
-        /// GetContextValue hooks.
-        /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception Ex)
             {

@@ -299,9 +299,7 @@ namespace cpmodcp_
         {
             try
             {
-                // This returns the boxed value true for every context name, not null. That is
-                // unlike GetContextValue_Start and GetContextValue_End, which return null.
-                return true;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1324,7 +1322,6 @@ namespace cpmodcp_
         {
             try
             {
-                // These hooks return null, while GetContextValue returns true.
                 return null;
             }
             catch (Exception ex)

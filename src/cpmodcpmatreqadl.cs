@@ -343,16 +343,12 @@ public void GetTaskData(string sTabName, string sTaskName, System.Xml.XmlNode no
 
     }
     
-    /// <summary>
-    /// This returns true for any context name, while GetContextValue_Start, _End and _ErrHdlr
-    /// return null. A caller of this method must accept a boolean as the context value.
-    /// </summary>
     public object GetContextValue(string sContextName)
     {
             try
             {
 
-                 return true;
+                 return null;
            }                                
             catch (Exception e)
        {

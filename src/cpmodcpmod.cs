@@ -253,8 +253,7 @@ namespace cpmodcp_
 		{
 			try
 			{
-				// Returns the boxed value true for every context name, whatever the name.
-				return true;
+				return null;
 			}
 			catch(Exception ex)
 			{

@@ -368,15 +368,13 @@ namespace cpmodcp_
 		///// Called to get a context value.
 		///// </summary>
 		///// <param name="sContextName">Context Name</param>
-		///// <returns>true</returns>
+		///// <returns>null</returns>
 		public object GetContextValue(string sContextName)
         {
 			try
 			{
 				
-                // This returns boxed true for every context name, while GetContextValue_Start and
-                // _End below return null. Callers must not treat the two results as the same.
-                return true;
+                return null;
                 
 
             }
@@ -1591,7 +1589,6 @@ namespace cpmodcp_
 			{
 				
 				
-                // Null here differs from the true that GetContextValue returns.
                 return null;
                 
 

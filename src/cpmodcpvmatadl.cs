@@ -248,9 +248,7 @@ namespace cpmodcp_
         {
             try
             {
-                // This returns a boxed true for every context name, whereas GetContextValue_Start,
-                // _End and _ErrHdlr return null.
-                return true;
+                return null;
             }
             catch (Exception exx)
             {

@@ -350,9 +350,7 @@ namespace cpmodcp_
         {
             try
             {
-                // This returns the boxed value true for any context name, not null, unlike
-                // GetContextValue_Start, _End and _ErrHdlr, which return null.
-                return true;
+                return null;
             }
             catch (Exception errJS)
             {
@@ -1322,8 +1320,6 @@ namespace cpmodcp_
         {
             try
             {
-                // Returns null for every context name; the plain GetContextValue returns true
-                // instead.
                 return null;
             }
             catch (Exception errJS)

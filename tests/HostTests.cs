@@ -52,7 +52,7 @@ namespace cpmodcp_.Tests
             "SetContextValue: void",
             "SetContextValue_End: void",
             "GetContextValue_Start: null",
-            "GetContextValue: true",
+            "GetContextValue: null",
             "GetContextValue_End: null",
             "PerformTask_Start: true, target URL \"\"",
             "PerformTask_After_Context: true, target URL \"\"",
