@@ -23,9 +23,8 @@ namespace cpmodcp_
             // reported under code ILBO0004 before being rethrown.
             try
             {
-                IControl retValue = null;
                 // Returning null leaves control lookup to the default processing.
-                return retValue;
+                return null;
             }
             catch (Exception eGetControl)
             {
@@ -41,8 +40,7 @@ namespace cpmodcp_
             try
             {
                 // An empty string is the "no override" result for a data item.
-                string retValue = "";
-                return retValue;
+                return "";
             }
             catch (Exception eGetDataItem)
             {
@@ -87,8 +85,7 @@ namespace cpmodcp_
             try
             {
                 // Null means no variable is supplied from this hook.
-                IGlobalVariable retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception eGetVariable)
             {
@@ -106,8 +103,7 @@ namespace cpmodcp_
             try
             {
                 // True lets the task go on; false would report the task as not performed.
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePerformTask)
             {
@@ -120,10 +116,8 @@ namespace cpmodcp_
         {
             try
             {
-                // The count is 1, so a single instance is reported for any link or data item; the
-                // int widens to the long return type.
-                int retValue = 1;
-                return retValue;
+                // The count is 1, so a single instance is reported for any link or data item.
+                return 1;
             }
             catch (Exception eGetDataItemInstances)
             {
@@ -139,8 +133,7 @@ namespace cpmodcp_
             try
             {
                 // True lets the pre-processing step continue.
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess1)
             {
@@ -153,8 +146,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess2)
             {
@@ -167,8 +159,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess3)
             {
@@ -221,8 +212,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sReturnURL = "";
-                return sReturnURL;
+                return "";
             }
             catch (Exception eGetDisplayURL)
             {
@@ -248,8 +238,7 @@ namespace cpmodcp_
         {
             try
             {
-                object oReturnValue = null;
-                return oReturnValue;
+                return null;
             }
             catch (Exception eGetContextValue)
             {
@@ -267,8 +256,7 @@ namespace cpmodcp_
             // nothing to the message service.
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -286,8 +274,7 @@ namespace cpmodcp_
 
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -303,8 +290,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -320,8 +306,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -477,8 +462,7 @@ namespace cpmodcp_
         {
             try
             {
-                IControl retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception eGetControl)
             {
@@ -490,8 +474,7 @@ namespace cpmodcp_
         {
             try
             {
-                IControl retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception eGetControl)
             {
@@ -506,8 +489,7 @@ namespace cpmodcp_
         {
             try
             {
-                IControl retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception eGetControl)
             {
@@ -525,8 +507,7 @@ namespace cpmodcp_
         {
             try
             {
-                string retValue = "";
-                return retValue;
+                return "";
             }
             catch (Exception eGetDataItem)
             {
@@ -538,8 +519,7 @@ namespace cpmodcp_
         {
             try
             {
-                string retValue = "";
-                return retValue;
+                return "";
             }
             catch (Exception eGetDataItem)
             {
@@ -551,8 +531,7 @@ namespace cpmodcp_
         {
             try
             {
-                string retValue = "";
-                return retValue;
+                return "";
             }
             catch (Exception eGetDataItem)
             {
@@ -569,8 +548,7 @@ namespace cpmodcp_
         {
             try
             {
-                long retValue = 1;
-                return retValue;
+                return 1;
             }
             catch (Exception eGetDataItemInstances)
             {
@@ -582,8 +560,7 @@ namespace cpmodcp_
         {
             try
             {
-                long retValue = 1;
-                return retValue;
+                return 1;
             }
             catch (Exception eGetDataItemInstances)
             {
@@ -595,8 +572,7 @@ namespace cpmodcp_
         {
             try
             {
-                long retValue = 1;
-                return retValue;
+                return 1;
             }
             catch (Exception eGetDataItemInstances)
             {
@@ -653,8 +629,7 @@ namespace cpmodcp_
         {
             try
             {
-                IGlobalVariable retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception eGetVariable)
             {
@@ -673,8 +648,7 @@ namespace cpmodcp_
             sTargetURL = "";
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePerformTask)
             {
@@ -695,8 +669,7 @@ namespace cpmodcp_
             sTargetURL = "";
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePerformTask)
             {
@@ -709,8 +682,7 @@ namespace cpmodcp_
             sTargetURL = "";
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePerformTask)
             {
@@ -727,8 +699,7 @@ namespace cpmodcp_
             sTargetURL = "";
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePerformTask)
             {
@@ -742,8 +713,7 @@ namespace cpmodcp_
             sTargetURL = "";
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePerformTask)
             {
@@ -760,8 +730,7 @@ namespace cpmodcp_
             sTargetURL = "";
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePerformTask)
             {
@@ -827,8 +796,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess1)
             {
@@ -841,8 +809,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess1)
             {
@@ -858,8 +825,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess1)
             {
@@ -873,8 +839,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess2)
             {
@@ -891,8 +856,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess1)
             {
@@ -905,8 +869,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess2)
             {
@@ -918,8 +881,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess2)
             {
@@ -933,8 +895,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess3)
             {
@@ -951,8 +912,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess1)
             {
@@ -965,8 +925,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess3)
             {
@@ -978,8 +937,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception ePreProcess3)
             {
@@ -994,8 +952,7 @@ namespace cpmodcp_
             try
             {
                 // Null here means no override value for the context name.
-                object oReturnValue = null;
-                return oReturnValue;
+                return null;
             }
             catch (Exception eGetContextValue)
             {
@@ -1007,8 +964,7 @@ namespace cpmodcp_
         {
             try
             {
-                object oReturnValue = null;
-                return oReturnValue;
+                return null;
             }
             catch (Exception eGetContextValue)
             {
@@ -1020,8 +976,7 @@ namespace cpmodcp_
         {
             try
             {
-                object oReturnValue = null;
-                return oReturnValue;
+                return null;
             }
             catch (Exception eGetContextValue)
             {
@@ -1144,8 +1099,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sReturnURL = "";
-                return sReturnURL;
+                return "";
             }
             catch (Exception eGetDisplayURL)
             {
@@ -1157,8 +1111,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sReturnURL = "";
-                return sReturnURL;
+                return "";
             }
             catch (Exception eGetDisplayURL)
             {
@@ -1170,8 +1123,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sReturnURL = "";
-                return sReturnURL;
+                return "";
             }
             catch (Exception eGetDisplayURL)
             {
@@ -1189,8 +1141,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception eExecuteService)
             {
@@ -1202,8 +1153,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception eExecuteService)
             {
@@ -1218,8 +1168,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception eExecuteService)
             {

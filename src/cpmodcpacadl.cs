@@ -46,8 +46,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sDataItemVal="";
-                return sDataItemVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -125,8 +124,7 @@ namespace cpmodcp_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -514,8 +512,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sDataItemVal="";
-                return sDataItemVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -529,8 +526,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sDataItemVal="";
-                return sDataItemVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -544,8 +540,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sDataItemVal="";
-                return sDataItemVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -562,8 +557,7 @@ namespace cpmodcp_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -577,8 +571,7 @@ namespace cpmodcp_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -592,8 +585,7 @@ namespace cpmodcp_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {

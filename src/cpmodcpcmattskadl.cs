@@ -10,7 +10,7 @@ namespace cpmodcp_
 {
     /// <summary>
     /// Screen-level hook the runtime calls at each stage of a screen's life. Every member returns a
-    /// neutral value: true, an empty string, null, a default, or an instance count of 1. Errors are
+    /// neutral value: true, an empty string, null, or an instance count of 1. Errors are
     /// reported through FillMessageObject and then re-raised, except in the PerformTask_* stages,
     /// which report and return false instead.
     /// </summary>
@@ -30,8 +30,7 @@ namespace cpmodcp_
             // since the same code is shared between the plain method and its _Start/_End/_ErrHdlr
             // variants.
             try {
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
             } catch (Exception e) {
                 FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 // The rethrow wraps the error in a plain Exception with the original as
@@ -83,8 +82,7 @@ namespace cpmodcp_
         public IGlobalVariable GetVariable(string sVariable)
         {
             try {
-                IGlobalVariable oGlobalVariable = default(IGlobalVariable);
-                return oGlobalVariable;
+                return null;
             } catch (Exception e) {
                 FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
                 throw new Exception(e.Message, e);
@@ -388,14 +386,12 @@ namespace cpmodcp_
 
 
         /// <summary>
-        /// GetControl_* return default(IControl), which is null for an interface type. Callers must
-        /// handle a null control.
+        /// GetControl_* return null. Callers must handle a null control.
         /// </summary>
         public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
             try {
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
             } catch (Exception e) {
                 FillMessageObject("cpmodcpcmattskadl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 throw new Exception(e.Message, e);
@@ -406,8 +402,7 @@ namespace cpmodcp_
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
             try {
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
             } catch (Exception e) {
                 FillMessageObject("cpmodcpcmattskadl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 throw new Exception(e.Message, e);
@@ -418,8 +413,7 @@ namespace cpmodcp_
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
             try {
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
             } catch (Exception e) {
                 FillMessageObject("cpmodcpcmattskadl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 throw new Exception(e.Message, e);
@@ -526,8 +520,7 @@ namespace cpmodcp_
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
             try {
-                IGlobalVariable oGlobalVariable = default(IGlobalVariable);
-                return oGlobalVariable;
+                return null;
             } catch (Exception e) {
                 FillMessageObject("cpmodcpcmattskadl : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
                 throw new Exception(e.Message, e);

@@ -281,16 +281,13 @@ namespace cpmodcp_
 		public object GetContextValue(string sContextName)
 		{ 
 
-			// Only assigned in the return statement below, so the catch path never reads it.
-			object sContextValue;
-			
 			try
 			{
 
 			  
 			 
 			    
-			    return sContextValue = null;
+			    return null;
 			}
 			catch (Exception exx)
 			{

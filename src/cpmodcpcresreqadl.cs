@@ -27,8 +27,7 @@ namespace cpmodcp_
         {
             try
             {
-                IControl IReturn = null;
-                return IReturn;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -47,9 +46,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sReturn;
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -98,8 +95,7 @@ namespace cpmodcp_
         {
             try
             {
-                IGlobalVariable IReturnObject = null;
-                return IReturnObject;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -120,8 +116,7 @@ namespace cpmodcp_
             sTargetURL = "";
             try
             {
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -140,8 +135,7 @@ namespace cpmodcp_
             {
                 // Reports one instance for any link and data item. Callers that loop over the
                 // instances therefore make a single pass.
-                long lReturn = 1;
-                return lReturn;
+                return 1;
             }
             catch (Exception Ex)
             {
@@ -158,9 +152,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -173,9 +165,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -188,9 +178,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -246,9 +234,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sReturn;
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -278,8 +264,7 @@ namespace cpmodcp_
         {
             try
             {
-                object oReturn = null;
-                return oReturn;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -303,8 +288,7 @@ namespace cpmodcp_
             try
             {
 
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -318,8 +302,7 @@ namespace cpmodcp_
             try
             {
 
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -333,8 +316,7 @@ namespace cpmodcp_
             try
             {
 
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -347,8 +329,7 @@ namespace cpmodcp_
             try
             {
 
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -501,8 +482,7 @@ namespace cpmodcp_
         {
             try
             {
-                IControl IReturn = null;
-                return IReturn;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -515,8 +495,7 @@ namespace cpmodcp_
         {
             try
             {
-                IControl IReturn = null;
-                return IReturn;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -529,8 +508,7 @@ namespace cpmodcp_
         {
             try
             {
-                IControl IReturn = null;
-                return IReturn;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -547,9 +525,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sReturn;
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -562,9 +538,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sReturn;
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -577,9 +551,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sReturn;
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -595,8 +567,7 @@ namespace cpmodcp_
         {
             try
             {
-                long lReturn = 1;
-                return lReturn;
+                return 1;
             }
             catch (Exception Ex)
             {
@@ -609,8 +580,7 @@ namespace cpmodcp_
         {
             try
             {
-                long lReturn = 1;
-                return lReturn;
+                return 1;
             }
             catch (Exception Ex)
             {
@@ -623,8 +593,7 @@ namespace cpmodcp_
         {
             try
             {
-                long lReturn = 1;
-                return lReturn;
+                return 1;
             }
             catch (Exception Ex)
             {
@@ -680,8 +649,7 @@ namespace cpmodcp_
         {
             try
             {
-                IGlobalVariable IReturnObject = null;
-                return IReturnObject;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -699,8 +667,7 @@ namespace cpmodcp_
             sTargetURL = "";
             try
             {
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -717,8 +684,7 @@ namespace cpmodcp_
             sTargetURL = "";
             try
             {
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -734,8 +700,7 @@ namespace cpmodcp_
             sTargetURL = "";
             try
             {
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -755,8 +720,7 @@ namespace cpmodcp_
             sTargetURL = "";
             try
             {
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -772,8 +736,7 @@ namespace cpmodcp_
             sTargetURL = "";
             try
             {
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -789,8 +752,7 @@ namespace cpmodcp_
             sTargetURL = "";
             try
             {
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -858,9 +820,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -873,9 +833,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -888,9 +846,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -903,9 +859,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -922,9 +876,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -938,9 +890,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -953,9 +903,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -968,9 +916,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -987,9 +933,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -1002,9 +946,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -1017,9 +959,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool bReturn;
-                bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -1032,8 +972,7 @@ namespace cpmodcp_
         {
             try
             {
-                object oReturn = null;
-                return oReturn;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1046,8 +985,7 @@ namespace cpmodcp_
         {
             try
             {
-                object oReturn = null;
-                return oReturn;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1060,8 +998,7 @@ namespace cpmodcp_
         {
             try
             {
-                object oReturn = null;
-                return oReturn;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1195,9 +1132,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sReturn;
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -1210,9 +1145,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sReturn;
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -1225,9 +1158,7 @@ namespace cpmodcp_
         {
             try
             {
-                string sReturn;
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -1244,8 +1175,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -1260,8 +1190,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -1274,8 +1203,7 @@ namespace cpmodcp_
         {
             try
             {
-                bool blnReturn = true;
-                return blnReturn;
+                return true;
             }
             catch (Exception Ex)
             {

@@ -62,9 +62,8 @@ public IControl GetControl(string sControlID)
             try
             {
                 
-                IControl ctrl = null;
             
-                return ctrl;
+                return null;
           }                                
              catch (Exception e)
        {
@@ -138,9 +137,8 @@ public IGlobalVariable GetVariable(string sVariable)
             try
             {
 
-                IGlobalVariable GV=null;
              
-                return GV;
+                return null;
            }                                
             catch (Exception e)
        {
@@ -164,9 +162,8 @@ public bool PerformTask(string sControlID, string sEventName, string sEventDetai
             try
             {
                 
-                bool bResult = true;
                 
-                return bResult;
+                return true;
           }                                
             catch (Exception e)
        {
@@ -185,9 +182,8 @@ public long GetDataItemInstances(string sLinkID, string sDataItemName)
             try
             {
 
-                 long nCount = 1;
                 
-                return nCount;
+                return 1;
            }                                
             catch (Exception e)
        {
@@ -205,9 +201,8 @@ public long GetDataItemInstances(string sLinkID, string sDataItemName)
     {
             try
             {
-                bool bResult = true;
                 
-                return bResult;
+                return true;
            }                                
             catch (Exception e)
        {
@@ -221,9 +216,8 @@ public long GetDataItemInstances(string sLinkID, string sDataItemName)
     {
             try
             {
-                bool bResult = true;
                 
-                return bResult;
+                return true;
            }                                
             catch (Exception e)
        {
@@ -237,9 +231,8 @@ public long GetDataItemInstances(string sLinkID, string sDataItemName)
     {
             try
             {
-                bool bResult = true;
                 
-                return bResult;
+                return true;
            }                                
             catch (Exception e)
        {
@@ -544,9 +537,8 @@ public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISession
             try
             {
                 
-                IControl ctrl = null;
 
-                return ctrl;
+                return null;
           }                                
              catch (Exception e)
        {
@@ -561,9 +553,8 @@ public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISession
             try
             {
                 
-                IControl ctrl = null;
 
-                return ctrl;
+                return null;
           }                                
              catch (Exception e)
        {
@@ -578,9 +569,8 @@ public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISession
             try
             {
                 
-                IControl ctrl = null;
                                
-                return ctrl;
+                return null;
            }                                
             catch (Exception e)
        {
@@ -597,8 +587,7 @@ public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, re
             try
             {
 
-                string sValue="";
-                return sValue;
+                return "";
            }                                
             catch (Exception e)
        {
@@ -613,8 +602,7 @@ public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref 
             try
             {
 
-                string sValue="";
-                return sValue;
+                return "";
            }                                
             catch (Exception e)
        {
@@ -630,8 +618,7 @@ public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref 
             try
             {
 
-                string sValue="";
-                return sValue;
+                return "";
            }                                
             catch (Exception e)
        {
@@ -649,9 +636,8 @@ public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemN
             try
             {
 
-                long nCount = 1;
 
-                return nCount;
+                return 1;
            }                                
             catch (Exception e)
        {
@@ -666,9 +652,8 @@ public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemN
             try
             {
 
-                long nCount = 1;
 
-                return nCount;
+                return 1;
            }                                
             catch (Exception e)
        {
@@ -683,9 +668,8 @@ public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataIte
             try
             {
 
-                long nCount = 1;
 
-                return nCount;
+                return 1;
            }                                
             catch (Exception e)
        {
@@ -750,9 +734,8 @@ public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContext
             try
             {
                 
-                IGlobalVariable GV=null;
               
-                return GV;
+                return null;
            }                                
             catch (Exception e)
        {
@@ -773,9 +756,8 @@ public bool PerformTask_Start(string sControlID, string sEventName, string sEven
             try
             {
                 
-                bool bResult = true;
 
-                return bResult;
+                return true;
           }                                
             catch (Exception e)
        {
@@ -797,9 +779,8 @@ public bool PerformTask_After_Context(string sControlID, string sEventName, stri
             try
             {
                 
-                bool bResult = true;
 
-                return bResult;
+                return true;
           }                                
              catch (Exception e)
        {
@@ -819,10 +800,9 @@ public bool PerformTask_Before_ExecuteService(string sControlID, string sEventNa
             try
             {
                 
-                bool bResult = true;
 
                
-                return bResult;
+                return true;
           }                                
              catch (Exception e)
        {
@@ -844,10 +824,9 @@ public bool PerformTask_After_ExecuteService(string sControlID, string sEventNam
             try
             {
 
-                bool bResult = true;
 
                
-                return bResult;
+                return true;
           }                                
              catch (Exception e)
        {
@@ -865,10 +844,9 @@ public bool PerformTask_End(string sControlID, string sEventName, string sEventD
             try
             {
 
-                bool bResult = true;
 
                
-                return bResult;
+                return true;
           }                                
              catch (Exception e)
        {
@@ -889,10 +867,9 @@ public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEv
            try
             {
                 
-                bool bResult = true;
 
                 
-                return bResult;
+                return true;
           }                                
              catch (Exception e)
        {
@@ -1304,9 +1281,8 @@ public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref Xml
     {
             try
             {
-                bool bResult = true;
                 
-                return bResult;
+                return true;
            }                                
             catch (Exception e)
        {
@@ -1323,9 +1299,8 @@ public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref Xml
     {
             try
             {
-                bool bResult = true;
                 
-                return bResult;
+                return true;
            }                                
             catch (Exception e)
        {
@@ -1342,9 +1317,8 @@ public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref Xml
     {
             try
             {
-                bool bResult = true;
                 
-                return bResult;
+                return true;
            }                                
             catch (Exception e)
        {

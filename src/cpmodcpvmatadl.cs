@@ -24,8 +24,7 @@ namespace cpmodcp_
 		{
 			try
 			{
-				IControl retControl=null;
-				return retControl;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -45,10 +44,9 @@ namespace cpmodcp_
 			try
 			{
 
-				string retValue="";
 				
 				
-				return retValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -88,8 +86,7 @@ namespace cpmodcp_
 		{
 			try
 			{
-				IGlobalVariable retVariable=null;
-				return retVariable;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -103,9 +100,6 @@ namespace cpmodcp_
 			// An out parameter has to be assigned on every path, so it is set before the try
 			// block. The empty string means the task asks for no navigation.
 			sTargetURL = string.Empty;
-			// This defaults to true, so the task is treated as successful unless code added inside
-			// the try block changes it.
-			bool bretValue=true;
             
 			try
 			{
@@ -117,7 +111,7 @@ namespace cpmodcp_
 			   this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")"  ,"ILBO0009",exx.Message);
 			   throw new Exception(exx.Message, exx);
 			}
-            return bretValue;
+            return true;
 		}
         
 		public long GetDataItemInstances(string sLinkID, string sDataItemName)
@@ -139,8 +133,7 @@ namespace cpmodcp_
 		{
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -153,8 +146,7 @@ namespace cpmodcp_
 		{
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -167,8 +159,7 @@ namespace cpmodcp_
 		{
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -473,8 +464,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				IControl retControl=null;
-				return retControl;
+				return null;
 
 			}
 			catch(Exception exx)
@@ -488,8 +478,7 @@ namespace cpmodcp_
         {
             try
 			{
-				IControl retControl=null;
-				return retControl;
+				return null;
 
 			}
 			catch(Exception exx)
@@ -503,8 +492,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				IControl retControl=null;
-				return retControl;
+				return null;
 
 			}
 			catch(Exception ex)
@@ -525,9 +513,8 @@ namespace cpmodcp_
 			try
 			{
 				
-                string retValue="";
 						
-				return retValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -541,9 +528,8 @@ namespace cpmodcp_
 			try
 			{
 				
-                 string retValue="";
 						
-				return retValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -557,9 +543,8 @@ namespace cpmodcp_
             try
 			{
 				
-                 string retValue="";
 						
-					return retValue;
+					return "";
 			}
 			catch(Exception ex)
 			{
@@ -670,8 +655,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				IGlobalVariable retVariable=null;
-				return retVariable;
+				return null;
 
 			}
 			catch(Exception exx)
@@ -693,7 +677,6 @@ namespace cpmodcp_
 		   // This must be assigned before the try block, because the catch path returns and the
 		   // out parameter has to be set on every exit.
 		   sTargetURL = string.Empty;
-		   bool bretValue=true;
             
 			try
 			{
@@ -705,7 +688,7 @@ namespace cpmodcp_
 			   this.FillMessageObject("cpmodcpvmatadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")"  ,"ILBO0009",exx.Message);
 			   return false;
 			}
-            return bretValue;
+            return true;
         }
         
 		/// <summary>
@@ -715,7 +698,6 @@ namespace cpmodcp_
 		public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
 		   sTargetURL = string.Empty;
-		   bool bretValue=true;
             
 			try
 			{
@@ -727,13 +709,12 @@ namespace cpmodcp_
 			   this.FillMessageObject("cpmodcpvmatadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")"  ,"ILBO0009",exx.Message);
 			   return false;
 			}
-            return bretValue;
+            return true;
         }
         
 		public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
 		   sTargetURL = string.Empty;
-		   bool bretValue=true;
             
 			try
 			{
@@ -745,7 +726,7 @@ namespace cpmodcp_
 			   this.FillMessageObject("cpmodcpvmatadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")"  ,"ILBO0009",exx.Message);
 			   return false;
 			}
-            return bretValue;
+            return true;
         }
         
 		/// <summary>
@@ -755,7 +736,6 @@ namespace cpmodcp_
 		public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
 		   sTargetURL = string.Empty;
-		   bool bretValue=true;
             
 			try
 			{
@@ -767,13 +747,12 @@ namespace cpmodcp_
 			   this.FillMessageObject("cpmodcpvmatadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")"  ,"ILBO0009",exx.Message);
 			   return false;
 			}
-            return bretValue;
+            return true;
         }
         
 		public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
 		   sTargetURL = string.Empty;
-		   bool bretValue=true;
             
 			try
 			{
@@ -785,7 +764,7 @@ namespace cpmodcp_
 			   this.FillMessageObject("cpmodcpvmatadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")"  ,"ILBO0009",exx.Message);
 			   return false;
 			}
-            return bretValue;
+            return true;
         }
 
         /// <summary>
@@ -795,7 +774,6 @@ namespace cpmodcp_
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
         {
 		   sTargetURL = string.Empty;
-		   bool bretValue=true;
             
 			try
 			{
@@ -806,7 +784,7 @@ namespace cpmodcp_
 			   this.FillMessageObject("cpmodcpvmatadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")"  ,"ILBO0009",exx.Message);
 			   return false;
 			}
-            return bretValue;
+            return true;
         }
         #endregion PerformTask
 
@@ -872,8 +850,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -886,8 +863,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -900,8 +876,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -916,8 +891,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -933,8 +907,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -947,8 +920,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -961,8 +933,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -977,8 +948,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -994,8 +964,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1008,8 +977,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1022,8 +990,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				bool retVal=true;
-				return retVal;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1041,8 +1008,7 @@ namespace cpmodcp_
         {
             try
             {
-				object objVal=null;
-				return objVal;
+				return null;
             }
             catch (Exception exx)
             {
@@ -1055,8 +1021,7 @@ namespace cpmodcp_
         {
             try
             {
-				object objVal=null;
-				return objVal;
+				return null;
             }
             catch (Exception exx)
             {
@@ -1069,8 +1034,7 @@ namespace cpmodcp_
         {
             try
             {
-				object objVal=null;
-				return objVal;
+				return null;
             }
             catch (Exception exx)
             {
@@ -1257,8 +1221,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				bool bServiceResult=true;
-				return bServiceResult;
+				return true;
 
 			}
 			catch(Exception exx)
@@ -1272,8 +1235,7 @@ namespace cpmodcp_
         {
 			try
 			{
-				bool bServiceResult=true;
-				return bServiceResult;
+				return true;
 
 			}
 			catch(Exception exx)
@@ -1287,8 +1249,7 @@ namespace cpmodcp_
         {
            try
 			{
-				bool bServiceResult=true;
-				return bServiceResult;
+				return true;
 
 			}
 			catch(Exception exx)
