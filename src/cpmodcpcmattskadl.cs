@@ -67,14 +67,7 @@ namespace cpmodcp_
         {
             try {
             } catch (Exception e) {
-                string[] sValue = {
-                    "ep_ui_prf : UpdateScreenData(sTabName = \"",
-                    sTabName,
-                    "\", nodeScreenInfo =\"",
-                    nodeScreenInfo.OuterXml,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0010", e.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -99,16 +92,7 @@ namespace cpmodcp_
             try {
                 return true;
             } catch (Exception e) {
-                string[] sValue = {
-                    "ep_ui_prf : PerformTask(sControlID = \"",
-                    sControlID,
-                    "\",  sEventName = \"",
-                    sEventName,
-                    "\", sEventDetails = \"",
-                    sEventDetails,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0009", e.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -122,14 +106,7 @@ namespace cpmodcp_
             try {
                 return 1;
             } catch (Exception e) {
-                string[] sValue = {
-                    "ep_ui_prf : GetDataItemInstances(sLinkID = \"",
-                    sLinkID,
-                    "\", sDataItemName = \"",
-                    sDataItemName,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0006", e.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -177,14 +154,7 @@ namespace cpmodcp_
         {
             try {
             } catch (Exception e) {
-                string[] sValue = {
-                    "ep_ui_prf : GetScreenData(sTabName = \"",
-                    sTabName,
-                    "\", nodeScreenInfo = \"",
-                    nodeScreenInfo.OuterXml,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0016", e.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -193,16 +163,7 @@ namespace cpmodcp_
         {
             try {
             } catch (Exception e) {
-                string[] sValue = {
-                    "ep_ui_prf : GetTaskData(sTabName = \"",
-                    sTabName,
-                    "\", sTaskName = \"",
-                    sTaskName,
-                    "\",  nodeScreenInfo = \"",
-                    nodeScreenInfo.OuterXml,
-                    "\" )"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0017", e.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -541,16 +502,7 @@ namespace cpmodcp_
             try {
                 return true;
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : PerformTask(sControlID = \"",
-                    sControlID,
-                    "\",  sEventName = \"",
-                    sEventName,
-                    "\", sEventDetails = \"",
-                    sEventDetails,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0009", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 // The exception is not rethrown here, so the caller sees only the false result and
                 // the session message.
                 return false;
@@ -564,16 +516,7 @@ namespace cpmodcp_
             try {
                 return true;
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : PerformTask(sControlID = \"",
-                    sControlID,
-                    "\",  sEventName = \"",
-                    sEventName,
-                    "\", sEventDetails = \"",
-                    sEventDetails,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0009", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -585,16 +528,7 @@ namespace cpmodcp_
             try {
                 return true;
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : PerformTask(sControlID = \"",
-                    sControlID,
-                    "\",  sEventName = \"",
-                    sEventName,
-                    "\", sEventDetails = \"",
-                    sEventDetails,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0009", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -610,16 +544,7 @@ namespace cpmodcp_
             try {
                 return true;
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : PerformTask(sControlID = \"",
-                    sControlID,
-                    "\",  sEventName = \"",
-                    sEventName,
-                    "\", sEventDetails = \"",
-                    sEventDetails,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0009", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -631,16 +556,7 @@ namespace cpmodcp_
             try {
                 return true;
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : PerformTask(sControlID = \"",
-                    sControlID,
-                    "\",  sEventName = \"",
-                    sEventName,
-                    "\", sEventDetails = \"",
-                    sEventDetails,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0009", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -656,16 +572,7 @@ namespace cpmodcp_
             try {
                 return true;
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : PerformTask(sControlID = \"",
-                    sControlID,
-                    "\",  sEventName = \"",
-                    sEventName,
-                    "\", sEventDetails = \"",
-                    sEventDetails,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0009", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -675,14 +582,7 @@ namespace cpmodcp_
         {
             try {
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : UpdateScreenData(sTabName = \"",
-                    sTabName,
-                    "\", nodeScreenInfo =\"",
-                    nodeScreenInfo.OuterXml,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0010", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -692,14 +592,7 @@ namespace cpmodcp_
         {
             try {
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : UpdateScreenData(sTabName = \"",
-                    sTabName,
-                    "\", nodeScreenInfo =\"",
-                    nodeScreenInfo.OuterXml,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0010", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -709,14 +602,7 @@ namespace cpmodcp_
         {
             try {
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : UpdateScreenData(sTabName = \"",
-                    sTabName,
-                    "\", nodeScreenInfo =\"",
-                    nodeScreenInfo.OuterXml,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0010", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -726,14 +612,7 @@ namespace cpmodcp_
         {
             try {
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : UpdateScreenData(sTabName = \"",
-                    sTabName,
-                    "\", nodeScreenInfo =\"",
-                    nodeScreenInfo.OuterXml,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0010", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -935,14 +814,7 @@ namespace cpmodcp_
         {
             try {
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : GetScreenData(sTabName = \"",
-                    sTabName,
-                    "\", nodeScreenInfo = \"",
-                    nodeScreenInfo.OuterXml,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0016", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -952,14 +824,7 @@ namespace cpmodcp_
         {
             try {
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : GetScreenData(sTabName = \"",
-                    sTabName,
-                    "\", nodeScreenInfo = \"",
-                    nodeScreenInfo.OuterXml,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0016", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -969,14 +834,7 @@ namespace cpmodcp_
         {
             try {
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : GetScreenData(sTabName = \"",
-                    sTabName,
-                    "\", nodeScreenInfo = \"",
-                    nodeScreenInfo.OuterXml,
-                    "\")"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0016", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -986,16 +844,7 @@ namespace cpmodcp_
         {
             try {
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : GetTaskData(sTabName = \"",
-                    sTabName,
-                    "\", sTaskName = \"",
-                    sTaskName,
-                    "\",  nodeScreenInfo = \"",
-                    nodeScreenInfo.OuterXml,
-                    "\" )"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0017", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1005,16 +854,7 @@ namespace cpmodcp_
         {
             try {
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : GetTaskData(sTabName = \"",
-                    sTabName,
-                    "\", sTaskName = \"",
-                    sTaskName,
-                    "\",  nodeScreenInfo = \"",
-                    nodeScreenInfo.OuterXml,
-                    "\" )"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0017", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1024,16 +864,7 @@ namespace cpmodcp_
         {
             try {
             } catch (Exception e) {
-                string[] sValue = {
-                    "cpmodcpcmattskadl : GetTaskData(sTabName = \"",
-                    sTabName,
-                    "\", sTaskName = \"",
-                    sTaskName,
-                    "\",  nodeScreenInfo = \"",
-                    nodeScreenInfo.OuterXml,
-                    "\" )"
-                };
-                FillMessageObject(string.Concat(sValue), "ILBO0017", e.Message);
+                FillMessageObject("cpmodcpcmattskadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
         }

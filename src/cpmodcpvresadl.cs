@@ -48,19 +48,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                // Seven parts joined in order give the call text; the array size has to match the
-                // number of assigned slots, or a slot stays null and shows up as empty text.
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "ep_ui_prf : GetDataItem(sLinkID = \"";
-                arrJSParam[1] = sLinkID;
-                arrJSParam[2] = "\", sDataItemName = \"";
-                arrJSParam[3] = sDataItemName;
-                arrJSParam[4] = "\", nInstance = ";
-                // Builds text such as GetDataItem(sLinkID = "a", sDataItemName = "b", nInstance =
-                // 2); String.Concat treats null entries as empty strings.
-                arrJSParam[5] = nInstance.ToString();
-                arrJSParam[6] = ")";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0005", errJS.Message);
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -77,21 +65,9 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                // Nine parts, one more pair than GetDataItem, because sValue is added to the text.
-                string[] arrJSParam = new string[9];
-                arrJSParam[0] = "ep_ui_prf : SetDataItem(sLinkID = \"";
-                arrJSParam[1] = sLinkID;
-                arrJSParam[2] = "\", sDataItemName = \"";
-                arrJSParam[3] = sDataItemName;
-                arrJSParam[4] = "\", nInstance = ";
-                arrJSParam[5] = nInstance.ToString();
-                arrJSParam[6] = ", sValue = \"";
                 // The value being set is copied into the message text as it is, so its full
                 // content ends up in the session's message list.
-                arrJSParam[7] = sValue;
-                arrJSParam[8] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0007", errJS.Message);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -107,16 +83,9 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[5];
-                arrJSParam[0] = "ep_ui_prf : UpdateScreenData(sTabName = \"";
-                arrJSParam[1] = sTabName;
-                arrJSParam[2] = "\", nodeScreenInfo =\"";
                 // Reading OuterXml throws if nodeScreenInfo is null, and that throw inside the
                 // catch would replace the original exception.
-                arrJSParam[3] = nodeScreenInfo.OuterXml;
-                arrJSParam[4] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0010", errJS.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -156,17 +125,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                // Seven parts: the control ID, the event name and the event details, each quoted.
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "ep_ui_prf : PerformTask(sControlID = \"";
-                arrJSParam[1] = sControlID;
-                arrJSParam[2] = "\",  sEventName = \"";
-                arrJSParam[3] = sEventName;
-                arrJSParam[4] = "\", sEventDetails = \"";
-                arrJSParam[5] = sEventDetails;
-                arrJSParam[6] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0009", errJS.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -184,14 +143,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[5];
-                arrJSParam[0] = "ep_ui_prf : GetDataItemInstances(sLinkID = \"";
-                arrJSParam[1] = sLinkID;
-                arrJSParam[2] = "\", sDataItemName = \"";
-                arrJSParam[3] = sDataItemName;
-                arrJSParam[4] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0006", errJS.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -276,15 +228,9 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[5];
-                arrJSParam[0] = "ep_ui_prf : GetScreenData(sTabName = \"";
-                arrJSParam[1] = sTabName;
-                arrJSParam[2] = "\", nodeScreenInfo = \"";
                 // Reading OuterXml throws if nodeScreenInfo is null, replacing the original
                 // exception with a new one.
-                arrJSParam[3] = nodeScreenInfo.OuterXml;
-                arrJSParam[4] = "\")";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0016", errJS.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -298,17 +244,9 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "ep_ui_prf : GetTaskData(sTabName = \"";
-                arrJSParam[1] = sTabName;
-                arrJSParam[2] = "\", sTaskName = \"";
-                arrJSParam[3] = sTaskName;
-                arrJSParam[4] = "\",  nodeScreenInfo = \"";
                 // Reading OuterXml throws if nodeScreenInfo is null, replacing the original
                 // exception with a new one.
-                arrJSParam[5] = nodeScreenInfo.OuterXml;
-                arrJSParam[6] = "\" )";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0017", errJS.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -625,15 +563,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "cpmodcpvresadl : GetDataItem(sLinkID = \"";
-                arrJSParam[1] = sLinkID;
-                arrJSParam[2] = "\", sDataItemName = \"";
-                arrJSParam[3] = sDataItemName;
-                arrJSParam[4] = "\", nInstance = ";
-                arrJSParam[5] = nInstance.ToString();
-                arrJSParam[6] = ")";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0005", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -649,15 +579,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "cpmodcpvresadl : GetDataItem(sLinkID = \"";
-                arrJSParam[1] = sLinkID;
-                arrJSParam[2] = "\", sDataItemName = \"";
-                arrJSParam[3] = sDataItemName;
-                arrJSParam[4] = "\", nInstance = ";
-                arrJSParam[5] = nInstance.ToString();
-                arrJSParam[6] = ")";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0005", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -673,15 +595,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "cpmodcpvresadl : GetDataItem(sLinkID = \"";
-                arrJSParam[1] = sLinkID;
-                arrJSParam[2] = "\", sDataItemName = \"";
-                arrJSParam[3] = sDataItemName;
-                arrJSParam[4] = "\", nInstance = ";
-                arrJSParam[5] = nInstance.ToString();
-                arrJSParam[6] = ")";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0005", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -698,14 +612,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[5];
-                arrJSParam[0] = "cpmodcpvresadl : GetDataItemInstances(sLinkID = \"";
-                arrJSParam[1] = sLinkID;
-                arrJSParam[2] = "\", sDataItemName = \"";
-                arrJSParam[3] = sDataItemName;
-                arrJSParam[4] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0006", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -721,14 +628,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[5];
-                arrJSParam[0] = "cpmodcpvresadl : GetDataItemInstances(sLinkID = \"";
-                arrJSParam[1] = sLinkID;
-                arrJSParam[2] = "\", sDataItemName = \"";
-                arrJSParam[3] = sDataItemName;
-                arrJSParam[4] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0006", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -744,14 +644,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[5];
-                arrJSParam[0] = "cpmodcpvresadl : GetDataItemInstances(sLinkID = \"";
-                arrJSParam[1] = sLinkID;
-                arrJSParam[2] = "\", sDataItemName = \"";
-                arrJSParam[3] = sDataItemName;
-                arrJSParam[4] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0006", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -765,18 +658,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[9];
-                arrJSParam[0] = "cpmodcpvresadl : SetDataItem(sLinkID = \"";
-                arrJSParam[1] = sLinkID;
-                arrJSParam[2] = "\", sDataItemName = \"";
-                arrJSParam[3] = sDataItemName;
-                arrJSParam[4] = "\", nInstance = ";
-                arrJSParam[5] = nInstance.ToString();
-                arrJSParam[6] = ", sValue = \"";
-                arrJSParam[7] = sValue;
-                arrJSParam[8] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0007", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -790,18 +672,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[9];
-                arrJSParam[0] = "cpmodcpvresadl : SetDataItem(sLinkID = \"";
-                arrJSParam[1] = sLinkID;
-                arrJSParam[2] = "\", sDataItemName = \"";
-                arrJSParam[3] = sDataItemName;
-                arrJSParam[4] = "\", nInstance = ";
-                arrJSParam[5] = nInstance.ToString();
-                arrJSParam[6] = ", sValue = \"";
-                arrJSParam[7] = sValue;
-                arrJSParam[8] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0007", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -816,18 +687,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[9];
-                arrJSParam[0] = "cpmodcpvresadl : SetDataItem(sLinkID = \"";
-                arrJSParam[1] = sLinkID;
-                arrJSParam[2] = "\", sDataItemName = \"";
-                arrJSParam[3] = sDataItemName;
-                arrJSParam[4] = "\", nInstance = ";
-                arrJSParam[5] = nInstance.ToString();
-                arrJSParam[6] = ", sValue = \"";
-                arrJSParam[7] = sValue;
-                arrJSParam[8] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0007", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -861,16 +721,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "cpmodcpvresadl : PerformTask(sControlID = \"";
-                arrJSParam[1] = sControlID;
-                arrJSParam[2] = "\",  sEventName = \"";
-                arrJSParam[3] = sEventName;
-                arrJSParam[4] = "\", sEventDetails = \"";
-                arrJSParam[5] = sEventDetails;
-                arrJSParam[6] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0009", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", errJS.Message);
                 // Unlike the other hooks, the PerformTask stage hooks report failure by returning
                 // false after recording the message instead of rethrowing, so a caller sees a
                 // failed task rather than an exception.
@@ -890,16 +741,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "cpmodcpvresadl : PerformTask(sControlID = \"";
-                arrJSParam[1] = sControlID;
-                arrJSParam[2] = "\",  sEventName = \"";
-                arrJSParam[3] = sEventName;
-                arrJSParam[4] = "\", sEventDetails = \"";
-                arrJSParam[5] = sEventDetails;
-                arrJSParam[6] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0009", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", errJS.Message);
                 // Failure is recorded and reported as false instead of being rethrown, as in the
                 // other PerformTask stage hooks.
                 return false;
@@ -918,16 +760,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "cpmodcpvresadl : PerformTask(sControlID = \"";
-                arrJSParam[1] = sControlID;
-                arrJSParam[2] = "\",  sEventName = \"";
-                arrJSParam[3] = sEventName;
-                arrJSParam[4] = "\", sEventDetails = \"";
-                arrJSParam[5] = sEventDetails;
-                arrJSParam[6] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0009", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", errJS.Message);
                 // Failure is recorded and reported as false instead of being rethrown, as in the
                 // other PerformTask stage hooks.
                 return false;
@@ -946,15 +779,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "cpmodcpvresadl : PerformTask(sControlID = \"";
-                arrJSParam[1] = sControlID;
-                arrJSParam[2] = "\",  sEventName = \"";
-                arrJSParam[3] = sEventName;
-                arrJSParam[4] = "\", sEventDetails = \"";
-                arrJSParam[5] = sEventDetails;
-                arrJSParam[6] = "\")";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0009", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", errJS.Message);
                 // Failure is recorded and reported as false instead of being rethrown, as in the
                 // other PerformTask stage hooks.
                 return false;
@@ -973,16 +798,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "cpmodcpvresadl : PerformTask(sControlID = \"";
-                arrJSParam[1] = sControlID;
-                arrJSParam[2] = "\",  sEventName = \"";
-                arrJSParam[3] = sEventName;
-                arrJSParam[4] = "\", sEventDetails = \"";
-                arrJSParam[5] = sEventDetails;
-                arrJSParam[6] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0009", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", errJS.Message);
                 // Failure is recorded and reported as false instead of being rethrown, as in the
                 // other PerformTask stage hooks.
                 return false;
@@ -1001,16 +817,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "cpmodcpvresadl : PerformTask(sControlID = \"";
-                arrJSParam[1] = sControlID;
-                arrJSParam[2] = "\",  sEventName = \"";
-                arrJSParam[3] = sEventName;
-                arrJSParam[4] = "\", sEventDetails = \"";
-                arrJSParam[5] = sEventDetails;
-                arrJSParam[6] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0009", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", errJS.Message);
                 // Failure is recorded and reported as false instead of being rethrown, as in the
                 // other PerformTask stage hooks.
                 return false;
@@ -1026,15 +833,9 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[5];
-                arrJSParam[0] = "cpmodcpvresadl : UpdateScreenData(sTabName = \"";
-                arrJSParam[1] = sTabName;
-                arrJSParam[2] = "\", nodeScreenInfo =\"";
                 // Reading OuterXml throws if nodeScreenInfo is null, replacing the original
                 // exception with a new one.
-                arrJSParam[3] = nodeScreenInfo.OuterXml;
-                arrJSParam[4] = "\")";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0010", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1050,14 +851,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[5];
-                arrJSParam[0] = "cpmodcpvresadl : UpdateScreenData(sTabName = \"";
-                arrJSParam[1] = sTabName;
-                arrJSParam[2] = "\", nodeScreenInfo =\"";
-                arrJSParam[3] = nodeScreenInfo.OuterXml;
-                arrJSParam[4] = "\")";
-
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0010", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1071,13 +865,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[5];
-                arrJSParam[0] = "cpmodcpvresadl : UpdateScreenData(sTabName = \"";
-                arrJSParam[1] = sTabName;
-                arrJSParam[2] = "\", nodeScreenInfo =\"";
-                arrJSParam[3] = nodeScreenInfo.OuterXml;
-                arrJSParam[4] = "\")";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0010", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1091,13 +879,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[5];
-                arrJSParam[0] = "cpmodcpvresadl : UpdateScreenData(sTabName = \"";
-                arrJSParam[1] = sTabName;
-                arrJSParam[2] = "\", nodeScreenInfo =\"";
-                arrJSParam[3] = nodeScreenInfo.OuterXml;
-                arrJSParam[4] = "\")";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0010", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1395,15 +1177,9 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[5];
-                arrJSParam[0] = "cpmodcpvresadl : GetScreenData(sTabName = \"";
-                arrJSParam[1] = sTabName;
-                arrJSParam[2] = "\", nodeScreenInfo = \"";
                 // Reading OuterXml throws if nodeScreenInfo is null, replacing the original
                 // exception with a new one.
-                arrJSParam[3] = nodeScreenInfo.OuterXml;
-                arrJSParam[4] = "\")";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0016", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1417,13 +1193,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[5];
-                arrJSParam[0] = "cpmodcpvresadl : GetScreenData(sTabName = \"";
-                arrJSParam[1] = sTabName;
-                arrJSParam[2] = "\", nodeScreenInfo = \"";
-                arrJSParam[3] = nodeScreenInfo.OuterXml;
-                arrJSParam[4] = "\")";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0016", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1437,13 +1207,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[5];
-                arrJSParam[0] = "cpmodcpvresadl : GetScreenData(sTabName = \"";
-                arrJSParam[1] = sTabName;
-                arrJSParam[2] = "\", nodeScreenInfo = \"";
-                arrJSParam[3] = nodeScreenInfo.OuterXml;
-                arrJSParam[4] = "\")";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0016", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1457,17 +1221,9 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "cpmodcpvresadl : GetTaskData(sTabName = \"";
-                arrJSParam[1] = sTabName;
-                arrJSParam[2] = "\", sTaskName = \"";
-                arrJSParam[3] = sTaskName;
-                arrJSParam[4] = "\",  nodeScreenInfo = \"";
                 // Reading OuterXml throws if nodeScreenInfo is null, replacing the original
                 // exception with a new one.
-                arrJSParam[5] = nodeScreenInfo.OuterXml;
-                arrJSParam[6] = "\" )";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0017", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1480,15 +1236,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "cpmodcpvresadl : GetTaskData(sTabName = \"";
-                arrJSParam[1] = sTabName;
-                arrJSParam[2] = "\", sTaskName = \"";
-                arrJSParam[3] = sTaskName;
-                arrJSParam[4] = "\",  nodeScreenInfo = \"";
-                arrJSParam[5] = nodeScreenInfo.OuterXml;
-                arrJSParam[6] = "\" )";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0017", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1501,15 +1249,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                string[] arrJSParam = new string[7];
-                arrJSParam[0] = "cpmodcpvresadl : GetTaskData(sTabName = \"";
-                arrJSParam[1] = sTabName;
-                arrJSParam[2] = "\", sTaskName = \"";
-                arrJSParam[3] = sTaskName;
-                arrJSParam[4] = "\",  nodeScreenInfo = \"";
-                arrJSParam[5] = nodeScreenInfo.OuterXml;
-                arrJSParam[6] = "\" )";
-                FillMessageObject(String.Concat(arrJSParam), "ILBO0017", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
