@@ -954,11 +954,10 @@ namespace cpmodcp_
             try {
                 // HttpContext.Current is null outside an ASP.NET request thread. In that case the
                 // next line throws, and the message is silently dropped.
-                HttpContext contextHttp = HttpContext.Current;
                 // The session must hold an ISessionManager under the key "SessionManager". A
                 // missing entry gives null, and a different type fails the cast; either way the
                 // catch swallows it.
-                ISessionManager sessionManager = (ISessionManager)contextHttp.Session["SessionManager"];
+                ISessionManager sessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage messageObj = sessionManager.GetMessageObject();
                 // The arguments are passed in the order code, text, method description, an empty
                 // string, then "5". Keep this order when changing the call.

@@ -1554,11 +1554,11 @@ namespace cpmodcp_
 				// HttpContext.Current is null off a request thread, and the cast fails if the
 				// session item is absent or of another type; both cases end in the empty catch
 				// below.
-				ISessionManager Session =(ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];	
-				IMessage Message = (IMessage)Session.GetMessageObject();
+				ISessionManager ISManager =(ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];	
+				IMessage IMsg = ISManager.GetMessageObject();
 				// The method label shows where the error was raised. The error number is the ILBO
 				// code given by the caller, with a different code for each kind of step.
-				Message.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");	
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");	
 			}
 			catch (System.Exception)
 			{

@@ -1229,7 +1229,7 @@ namespace cpmodcp_
                 // key, a null is dereferenced here or on the next line. That throw is swallowed
                 // below, so the message is lost and the caller never learns of it.
                 ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg = (IMessage)ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // Adds the message with the error code, the text and the calling method's
                 // signature. The fourth argument is always an empty string and the fifth always
                 // "5" for every message this class records.

@@ -2000,12 +2000,12 @@ namespace cpmodcp_
                 // session state is off. Either case ends in the swallowed catch, so the message is
                 // silently lost.
                 ISessionManager objISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage iCustMessage = (IMessage)objISManager.GetMessageObject();
+                IMessage iCustMessage = objISManager.GetMessageObject();
                 // The method name goes in as the third argument and the error number as the first.
                 // The fourth argument is an empty string and the last is the fixed "5", the same
                 // on every call. Any change to the argument order must match what AddMessage
                 // expects.
-                iCustMessage.AddMessage(sErrNumber, sErrMessage, sMethod, Convert.ToString(String.Empty), "5");
+                iCustMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

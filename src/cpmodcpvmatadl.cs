@@ -1292,9 +1292,6 @@ namespace cpmodcp_
             catch(Exception)
             {
             }
-            // This is the only exit, reached both after the message is added and after a swallowed
-            // failure.
-            return ;
         }
         #endregion
     }

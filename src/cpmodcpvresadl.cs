@@ -1365,18 +1365,15 @@ namespace cpmodcp_
             // that recording an error can never hide the exception the caller is about to rethrow.
             try
             {
-                ISessionManager iRef_sessionManager;
-                IMessage err_msg;
-
                 // Looks up the session manager under the "SessionManager" key of the current
                 // ASP.NET session, so this only works inside a request that has session state;
                 // outside one, HttpContext.Current or the entry can be null and the cast or the
                 // next call throws.
-                iRef_sessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                err_msg = iRef_sessionManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The method text, the error code and the message go into the session's message
                 // list; the last two arguments are fixed for every entry this class adds.
-                err_msg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
