@@ -29,7 +29,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")" + "", "ILBO0004", errJS.Message);
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -105,7 +105,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")" + "", "ILBO0008", errJS.Message);
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -164,7 +164,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("ep_ui_prf : PreProcess1()" + "", "ILBO0011", errJS.Message);
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -181,7 +181,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("ep_ui_prf : PreProcess2()" + "", "ILBO0012", errJS.Message);
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
 
             }
@@ -200,7 +200,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("ep_ui_prf : PreProcess3()" + "", "ILBO0013", errJS.Message);
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
 
             }
@@ -214,7 +214,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("ep_ui_prf : ResetControls()" + "", "ILBO0002", errJS.Message);
+                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -262,7 +262,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")" + "", "ILBO0018", errJS.Message);
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -278,7 +278,7 @@ namespace cpmodcp_
             {
                 // A null context value joins the string as empty; any other object contributes its
                 // ToString result.
-                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")" + "", "ILBO0015", errJS.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
 
@@ -292,7 +292,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")" + "", "ILBO0014", errJS.Message);
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
 
@@ -370,7 +370,7 @@ namespace cpmodcp_
             {
                 // All three InitializeControls stages share the same text and code ILBO0001, so
                 // the message does not say which stage failed.
-                FillMessageObject("cpmodcpvresadl : InitializeControls()" + "", "ILBO0001", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : InitializeControls()", "ILBO0001", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -384,7 +384,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : InitializeControls()" + "", "ILBO0001", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : InitializeControls()", "ILBO0001", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -400,7 +400,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : InitializeControls()" + "", "ILBO0001", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : InitializeControls()", "ILBO0001", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -415,7 +415,7 @@ namespace cpmodcp_
             catch (Exception errJS)
             {
                 // All three ResetControls stages share the text and code ILBO0002.
-                FillMessageObject("cpmodcpvresadl : ResetControls()" + "", "ILBO0002", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : ResetControls()", "ILBO0002", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -429,7 +429,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : ResetControls()" + "", "ILBO0002", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : ResetControls()", "ILBO0002", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -441,7 +441,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : ResetControls()" + "", "ILBO0002", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : ResetControls()", "ILBO0002", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -456,7 +456,7 @@ namespace cpmodcp_
             catch (Exception errJS)
             {
                 // All four AddViewInfo stages share the text and code ILBO0003.
-                FillMessageObject("cpmodcpvresadl : AddViewInfo()" + "", "ILBO0003", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : AddViewInfo()", "ILBO0003", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -470,7 +470,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : AddViewInfo()" + "", "ILBO0003", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : AddViewInfo()", "ILBO0003", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -484,7 +484,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : AddViewInfo()" + "", "ILBO0003", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : AddViewInfo()", "ILBO0003", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -496,7 +496,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : AddViewInfo()" + "", "ILBO0003", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : AddViewInfo()", "ILBO0003", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -513,7 +513,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : GetControl(sControlID = \"" + sControlID + "\")" + "", "ILBO0004", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -530,7 +530,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : GetControl(sControlID = \"" + sControlID + "\")" + "", "ILBO0004", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -547,7 +547,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : GetControl(sControlID = \"" + sControlID + "\")" + "", "ILBO0004", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -703,7 +703,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : GetVariable(sVariable = \"" + sVariable + "\")" + "", "ILBO0008", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -896,7 +896,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : PreProcess1()" + "", "ILBO0011", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PreProcess1()", "ILBO0011", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -913,7 +913,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : PreProcess1()" + "", "ILBO0011", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PreProcess1()", "ILBO0011", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -934,7 +934,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : PreProcess1()" + "", "ILBO0011", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PreProcess1()", "ILBO0011", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -951,7 +951,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : PreProcess2()" + "", "ILBO0012", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PreProcess2()", "ILBO0012", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
 
             }
@@ -971,7 +971,7 @@ namespace cpmodcp_
             {
                 // This stage records its failure with the PreProcess1 text and code ILBO0011, not
                 // the PreProcess2 ones, so the message list names the other step.
-                FillMessageObject("cpmodcpvresadl : PreProcess1()" + "", "ILBO0011", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PreProcess1()", "ILBO0011", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -988,7 +988,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : PreProcess2()" + "", "ILBO0012", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PreProcess2()", "ILBO0012", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1006,7 +1006,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : PreProcess2()" + "", "ILBO0012", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PreProcess2()", "ILBO0012", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1024,7 +1024,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : PreProcess3()" + "", "ILBO0013", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PreProcess3()", "ILBO0013", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1042,7 +1042,7 @@ namespace cpmodcp_
             {
                 // This stage records its failure with the PreProcess1 text and code ILBO0011, not
                 // the PreProcess3 ones.
-                FillMessageObject("cpmodcpvresadl : PreProcess1()" + "", "ILBO0011", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PreProcess1()", "ILBO0011", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1058,7 +1058,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : PreProcess3()" + "", "ILBO0013", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PreProcess3()", "ILBO0013", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
 
             }
@@ -1076,7 +1076,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : PreProcess3()" + "", "ILBO0013", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : PreProcess3()", "ILBO0013", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
 
             }
@@ -1093,7 +1093,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : GetContextValue(sContextName = \"" + sContextName + "\")" + "", "ILBO0014", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1106,7 +1106,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : GetContextValue(sContextName = \"" + sContextName + "\")" + "", "ILBO0014", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1120,7 +1120,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : GetContextValue(sContextName = \"" + sContextName + "\")" + "", "ILBO0014", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1134,7 +1134,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")" + "", "ILBO0015", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1148,7 +1148,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")" + "", "ILBO0015", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1162,7 +1162,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")" + "", "ILBO0015", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
 
@@ -1266,7 +1266,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : GetDisplayURL(sTabName = \"" + sTabName + "\")" + "", "ILBO0018", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1281,7 +1281,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : GetDisplayURL(sTabName = \"" + sTabName + "\")" + "", "ILBO0018", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1296,7 +1296,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : GetDisplayURL(sTabName = \"" + sTabName + "\")" + "", "ILBO0018", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
         }
@@ -1315,7 +1315,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : ExecuteService(sServiceName = \"" + sServiceName + "\")" + "", "ILBO0019", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
 
@@ -1330,7 +1330,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : ExecuteService(sServiceName = \"" + sServiceName + "\")" + "", "ILBO0019", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
 
@@ -1348,7 +1348,7 @@ namespace cpmodcp_
             }
             catch (Exception errJS)
             {
-                FillMessageObject("cpmodcpvresadl : ExecuteService(sServiceName = \"" + sServiceName + "\")" + "", "ILBO0019", errJS.Message);
+                FillMessageObject("cpmodcpvresadl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", errJS.Message);
                 throw new Exception(errJS.Message, errJS);
             }
 
