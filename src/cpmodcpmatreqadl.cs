@@ -9,8 +9,6 @@ using Plf.Ramco.WebCallout.Interface;
 
 namespace cpmodcp_
 {
-using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Core;
 /// <summary>
 /// This is a per-screen callout. The framework calls the hooks below around each stage of the
 /// screen's lifecycle: construction, controls, view info, data items, tasks, services, screen data,
